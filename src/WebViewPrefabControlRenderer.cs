@@ -47,9 +47,9 @@ namespace Vuplex.WebView
             }
             else
             {
-                // Leaving only-video mode does not re-enable the other renderers; call show(true)
-                // to bring the panel back.
                 onlyVideoRenderer.enabled = false;
+                videoRenderer.enabled = true;
+                allRenderer.enabled = true;
             }
         }
     }

@@ -1,0 +1,4 @@
+namespace Vuplex.WebView.Internal {
+    internal static class Logger {
+    }
+}

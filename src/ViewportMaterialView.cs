@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Vuplex.WebView
+{
+    public class ViewportMaterialView : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Vuplex.WebView
+{
+    public enum WebPluginType
+    {
+        Android,
+        AndroidGecko
+    }
+}

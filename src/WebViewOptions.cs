@@ -1,0 +1,7 @@
+namespace Vuplex.WebView
+{
+    public struct WebViewOptions
+    {
+        public WebPluginType[] preferredPlugins;
+    }
+}
